@@ -1,0 +1,7 @@
+namespace uWidgets.Core.Interfaces;
+
+public interface IAppSettingsProvider
+{
+    AppSettings Get();
+    void Save(AppSettings appSettings);
+}
