@@ -1,5 +1,5 @@
-using uWidgets.Core.Interfaces;
 using uWidgets.Core;
+using uWidgets.Core.Interfaces;
 
 namespace uWidgets.ViewModels;
 
